@@ -255,6 +255,35 @@ namespace SerialPortTerminal
                 File.WriteAllText(localFilePath, str, Encoding.Default);
             }
         }
+
+        /// <summary>
+        /// Reads back a table written by the export: the header line is skipped, and each row's
+        /// period and command stand in the columns that the export's widths 16 and 30 mark.
+        /// </summary>
+        private void 导入指令表ToolStripMenuItem_Click(object sender, EventArgs e)//导入指令表
+        {
+            openFileDialog1.Title = "导入指令表";
+            openFileDialog1.Filter = "指令表|*.cmdt";
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                TextBox[] cycle = { CMD01T, CMD02T, CMD03T, CMD04T, CMD05T, CMD06T, CMD07T, CMD08T,
+                                    CMD09T, CMD10T, CMD11T, CMD12T, CMD13T, CMD14T, CMD15T, CMD16T };
+                TextBox[] command = { CMD01TB, CMD02TB, CMD03TB, CMD04TB, CMD05TB, CMD06TB, CMD07TB, CMD08TB,
+                                      CMD09TB, CMD10TB, CMD11TB, CMD12TB, CMD13TB, CMD14TB, CMD15TB, CMD16TB };
+                string[] lines = File.ReadAllLines(openFileDialog1.FileName, Encoding.Default);
+                for (int i = 1; i < lines.Length && i <= 16; i++)
+                {
+                    string line = lines[i].PadRight(46, ' ');
+                    cycle[i - 1].Text = line.Substring(16, 30).Trim();
+                    command[i - 1].Text = line.Substring(46).Trim();
+                }
+            }
+        }
+
+        private void ImportCmdBtn_Click(object sender, EventArgs e)//导入指令表
+        {
+            导入指令表ToolStripMenuItem_Click(sender, e);
+        }
         #endregion
 
         #region *********CmdClearbtn*********

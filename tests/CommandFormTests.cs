@@ -1,0 +1,242 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace SerialPortTerminal.Tests
+{
+    public class CommandFormTests : TerminalTest
+    {
+        const string RangeMessage = "注意：周期的取值为1至6000000！";
+
+        TextBox Box(string name) { return Get<TextBox>(Table, name); }
+
+        CheckBox Check(string name) { return Get<CheckBox>(Table, name); }
+
+        Timer RowTimer(int row) { return Get<Timer>(Table, "CMDTimer" + row.ToString("00")); }
+
+        /// <summary>Clicks a check box as the mouse does: it toggles, then raises Click.</summary>
+        void Tick(string name) { Ui.Raise(Check(name), "OnClick", EventArgs.Empty); }
+
+        string TempFile() { return Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".cmdt"); }
+
+        [Fact]
+        public void AutoSendRepeatsARowUntilUnticked()
+        {
+            OpenTable();
+            Box("CMD04TB").Text = "44";
+            Box("CMD04T").Text = "50";
+
+            Check("AutoCheckBox04").Checked = true;
+            byte[] sent = device.Received(500);
+
+            Assert.True(sent.Length >= 3, "sent " + sent.Length);
+            Assert.All(sent, b => Assert.Equal(0x44, b));
+
+            Check("AutoCheckBox04").Checked = false;
+            device.Received(100);
+            Assert.Empty(device.Received(300));
+        }
+
+        [Fact]
+        public void AutoSendPeriodDefaultsAndRange()
+        {
+            OpenTable();
+            Check("AutoCheckBox03").Checked = true;
+            Check("AutoCheckBox12").Checked = true;
+            Assert.Equal(100, RowTimer(3).Interval);
+            Assert.Equal(120, RowTimer(12).Interval);
+            Check("AutoCheckBox03").Checked = false;
+            Check("AutoCheckBox12").Checked = false;
+            device.Received(100);
+
+            Box("CMD05TB").Text = "55";
+            Box("CMD05T").Text = "0";
+            Box("CMD15TB").Text = "15";
+            Box("CMD15T").Text = "6000001";
+            Assert.Equal(new[] { RangeMessage, RangeMessage }, Ui.Answer(() =>
+            {
+                Check("AutoCheckBox05").Checked = true;
+                Check("AutoCheckBox15").Checked = true;
+            }, "OK", "OK"));
+
+            Assert.Equal("", Box("CMD05T").Text);
+            Assert.Equal("", Box("CMD15T").Text);
+            Assert.False(Check("AutoCheckBox05").Checked);
+            Assert.False(Check("AutoCheckBox15").Checked);
+            Assert.Empty(device.Received(300));
+        }
+
+        [Fact]
+        public void CycleSendsTheTickedRowsInTurnUntilUnticked()
+        {
+            OpenTable();
+            Box("CMD02TB").Text = "02";
+            Box("CMD05TB").Text = "05";
+            Box("CMD02T").Text = "40";
+            Box("CMD05T").Text = "40";
+            Check("CMD02chBox").Checked = true;
+            Check("CMD05chBox").Checked = true;
+
+            Tick("checkBox21");
+            byte[] sent = device.Received(600);
+
+            Assert.True(sent.Length >= 4, "sent " + sent.Length);
+            for (int i = 0; i < sent.Length; i++) Assert.Equal(i % 2 == 0 ? 0x02 : 0x05, sent[i]);
+            for (int row = 1; row <= 16; row++)
+            {
+                Assert.False(Check("AutoCheckBox" + row.ToString("00")).Enabled);
+                Assert.False(Box("CMD" + row.ToString("00") + "T").Enabled);
+            }
+
+            Tick("checkBox21");
+            device.Received(100);
+            Assert.Empty(device.Received(300));
+            for (int row = 1; row <= 16; row++)
+            {
+                Assert.True(Check("AutoCheckBox" + row.ToString("00")).Enabled);
+                Assert.True(Box("CMD" + row.ToString("00") + "T").Enabled);
+            }
+        }
+
+        [Fact]
+        public void CycleNeedsATickedRowAndAnOpenPort()
+        {
+            OpenTable();
+            Assert.Equal(new[] { "请勾选您要发送的指令！" }, Ui.Answer(() => Tick("checkBox21"), "OK"));
+            Assert.False(Check("checkBox21").Checked);
+
+            Click(main, "SerialBtn");
+            Box("CMD02TB").Text = "02";
+            Check("CMD02chBox").Checked = true;
+            Assert.Equal(new[] { "串口未打开，现在打开？" }, Ui.Answer(() => Tick("checkBox21"), "No"));
+
+            Assert.False(Check("checkBox21").Checked);
+            Assert.False(main.comport.IsOpen);
+            Assert.False(RowTimer(2).Enabled);
+        }
+
+        [Fact]
+        public void PeriodKeysTakeDigitsAndBackspaceAndClearAZero()
+        {
+            OpenTable();
+            TextBox period = Box("CMD02T");
+            Func<char, bool> dropped = key =>
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(key);
+                Ui.Raise(period, "OnKeyPress", e);
+                return e.Handled;
+            };
+
+            Assert.True(dropped('a'));
+            Assert.False(dropped('5'));
+            Assert.False(dropped('\b'));
+
+            period.Text = "0";
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => dropped('5'), "OK"));
+            Assert.Equal("", period.Text);
+        }
+
+        [Fact]
+        public void ClearButtonsClearTheirOwnBoxes()
+        {
+            OpenTable();
+            for (int row = 1; row <= 16; row++)
+            {
+                Box("CMD" + row.ToString("00") + "TB").Text = "AA";
+                Box("CMD" + row.ToString("00") + "T").Text = "10";
+            }
+
+            Click(Table, "CmdClearbtn03");
+            Click(Table, "CmdTClearbtn07");
+            Assert.Equal("", Box("CMD03TB").Text);
+            Assert.Equal("", Box("CMD07T").Text);
+            Assert.Equal(14, Enumerable.Range(1, 16).Count(row => Box("CMD" + row.ToString("00") + "TB").Text == "AA"
+                                                               && Box("CMD" + row.ToString("00") + "T").Text == "10"));
+
+            Click(Table, "CmdClearbtnAll");
+            Click(Table, "CmdTClearbtnAll");
+            Assert.All(Enumerable.Range(1, 16), row =>
+            {
+                Assert.Equal("", Box("CMD" + row.ToString("00") + "TB").Text);
+                Assert.Equal("", Box("CMD" + row.ToString("00") + "T").Text);
+            });
+        }
+
+        [Fact]
+        public void ExportWritesFixedWidthRowsAndCancelWritesNothing()
+        {
+            OpenTable();
+            Box("CMD01TB").Text = "A1 B2";
+            Box("CMD01T").Text = "50";
+            string byMenu = TempFile(), byButton = TempFile(), cancelled = TempFile();
+
+            Assert.Equal(new[] { "导出指令表" }, Ui.Answer(() => Get<ToolStripMenuItem>(Table, "保存指令表ToolStripMenuItem").PerformClick(), byMenu));
+            Assert.Equal(new[] { "保存指令表" }, Ui.Answer(() => Click(Table, "ExportCmdBtn"), byButton));
+            Ui.Answer(() => Click(Table, "ExportCmdBtn"), "Cancel");
+
+            string[] lines = File.ReadAllLines(byMenu, Encoding.Default);
+            Assert.Equal(17, lines.Length);
+            Assert.Equal("指令序号            周期                            指令内容", lines[0]);
+            Assert.Equal("CMD01           50                            A1 B2", lines[1]);
+            Assert.Equal("CMD16           100                           ", lines[16]);
+            Assert.Equal(File.ReadAllText(byMenu), File.ReadAllText(byButton));
+            Assert.False(File.Exists(cancelled));
+            File.Delete(byMenu);
+            File.Delete(byButton);
+        }
+
+        [Fact]
+        public void ImportGivesBackWhatTheExportWrote()
+        {
+            OpenTable();
+            Box("CMD01TB").Text = "A1 B2 0C";
+            Box("CMD01T").Text = "50";
+            Box("CMD16TB").Text = "FF";
+            string file = TempFile();
+            Ui.Answer(() => Click(Table, "ExportCmdBtn"), file);
+            Click(Table, "CmdClearbtnAll");
+            Click(Table, "CmdTClearbtnAll");
+
+            Assert.Equal(new[] { "导入指令表" }, Ui.Answer(() => Click(Table, "ImportCmdBtn"), "Cancel"));
+            Assert.Equal("", Box("CMD01TB").Text);
+            Ui.Answer(() => Get<ToolStripMenuItem>(Table, "导入指令表ToolStripMenuItem").PerformClick(), file);
+
+            Assert.Equal("A1 B2 0C", Box("CMD01TB").Text);
+            Assert.Equal("50", Box("CMD01T").Text);
+            Assert.Equal("FF", Box("CMD16TB").Text);
+            Assert.Equal("100", Box("CMD16T").Text);
+            Assert.Equal("", Box("CMD02TB").Text);
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void CloseAsksTwiceAndCancelKeepsTheWindow()
+        {
+            OpenTable();
+            ToolStripMenuItem close = Get<ToolStripMenuItem>(Table, "关闭ToolStripMenuItem");
+
+            Assert.Equal(new[] { "确认关闭" }, Ui.Answer(close.PerformClick, "Cancel"));
+            Assert.False(Table.IsDisposed);
+            Assert.Equal(new[] { "确认关闭", "确认关闭？" }, Ui.Answer(close.PerformClick, "OK", "OK"));
+            Assert.True(Table.IsDisposed);
+        }
+
+        [Fact]
+        public void OpeningTheTableWithThePortClosedOffersToOpenIt()
+        {
+            Get<ComboBox>(main, "PortNameCB").Text = device.App;
+
+            Assert.Equal(new[] { "串口未打开，现在打开？" }, Ui.Answer(() => Click(main, "CommandFormBtn"), "No"));
+            Assert.True(Table.IsDisposed);
+            Assert.False(main.comport.IsOpen);
+
+            Ui.Answer(() => Click(main, "CommandFormBtn"), "Yes");
+            Assert.False(Table.IsDisposed);
+            Assert.True(main.comport.IsOpen);
+            Assert.Equal("关闭串口", Get<Button>(main, "SerialBtn").Text);
+        }
+    }
+}
