@@ -48,9 +48,9 @@ namespace SerialPortTerminal.Tests
             Check("AutoCheckBox12").Checked = true;
             Assert.Equal(100, RowTimer(3).Interval);
             Assert.Equal(120, RowTimer(12).Interval);
+            Assert.Empty(device.Received(300));
             Check("AutoCheckBox03").Checked = false;
             Check("AutoCheckBox12").Checked = false;
-            device.Received(100);
 
             Box("CMD05TB").Text = "55";
             Box("CMD05T").Text = "0";

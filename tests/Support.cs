@@ -145,11 +145,16 @@ namespace SerialPortTerminal.Tests
     {
         internal readonly Device device = new Device();
         internal readonly MainForm main = new MainForm();
+        Exception thrown;
 
         protected TerminalTest()
         {
+            Application.ThreadException += Record;
             main.Show();
         }
+
+        /// <summary>An error in a handler fails the test instead of opening the error dialog.</summary>
+        void Record(object sender, ThreadExceptionEventArgs e) { thrown = e.Exception; }
 
         internal CommandForm Table { get { return main.commandform; } }
 
@@ -170,6 +175,8 @@ namespace SerialPortTerminal.Tests
             foreach (Form form in Application.OpenForms.Cast<Form>().ToArray()) form.Dispose();
             main.Dispose();
             device.Dispose();
+            Application.ThreadException -= Record;
+            Assert.Null(thrown);
         }
     }
 }
