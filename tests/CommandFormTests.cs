@@ -17,6 +17,17 @@ namespace SerialPortTerminal.Tests
 
         Timer RowTimer(int row) { return Get<Timer>(Table, "CMDTimer" + row.ToString("00")); }
 
+        TextBox Command(int row) { return Box("CMD" + row.ToString("00") + "TB"); }
+
+        TextBox Period(int row) { return Box("CMD" + row.ToString("00") + "T"); }
+
+        /// <summary>Whether every row's 自动发送 box and period box are locked, as during a cycle run.</summary>
+        bool RowsLocked(bool locked)
+        {
+            return Enumerable.Range(1, 16).All(row => Check("AutoCheckBox" + row.ToString("00")).Enabled != locked
+                                                   && Period(row).Enabled != locked);
+        }
+
         /// <summary>Clicks a check box as the mouse does: it toggles, then raises Click.</summary>
         void Tick(string name) { Ui.Raise(Check(name), "OnClick", EventArgs.Empty); }
 
@@ -85,20 +96,12 @@ namespace SerialPortTerminal.Tests
 
             Assert.True(sent.Length >= 4, "sent " + sent.Length);
             for (int i = 0; i < sent.Length; i++) Assert.Equal(i % 2 == 0 ? 0x02 : 0x05, sent[i]);
-            for (int row = 1; row <= 16; row++)
-            {
-                Assert.False(Check("AutoCheckBox" + row.ToString("00")).Enabled);
-                Assert.False(Box("CMD" + row.ToString("00") + "T").Enabled);
-            }
+            Assert.True(RowsLocked(true));
 
             Tick("checkBox21");
             device.Received(100);
             Assert.Empty(device.Received(300));
-            for (int row = 1; row <= 16; row++)
-            {
-                Assert.True(Check("AutoCheckBox" + row.ToString("00")).Enabled);
-                Assert.True(Box("CMD" + row.ToString("00") + "T").Enabled);
-            }
+            Assert.True(RowsLocked(false));
         }
 
         [Fact]
@@ -145,23 +148,22 @@ namespace SerialPortTerminal.Tests
             OpenTable();
             for (int row = 1; row <= 16; row++)
             {
-                Box("CMD" + row.ToString("00") + "TB").Text = "AA";
-                Box("CMD" + row.ToString("00") + "T").Text = "10";
+                Command(row).Text = "AA";
+                Period(row).Text = "10";
             }
 
             Click(Table, "CmdClearbtn03");
             Click(Table, "CmdTClearbtn07");
             Assert.Equal("", Box("CMD03TB").Text);
             Assert.Equal("", Box("CMD07T").Text);
-            Assert.Equal(14, Enumerable.Range(1, 16).Count(row => Box("CMD" + row.ToString("00") + "TB").Text == "AA"
-                                                               && Box("CMD" + row.ToString("00") + "T").Text == "10"));
+            Assert.Equal(14, Enumerable.Range(1, 16).Count(row => Command(row).Text == "AA" && Period(row).Text == "10"));
 
             Click(Table, "CmdClearbtnAll");
             Click(Table, "CmdTClearbtnAll");
             Assert.All(Enumerable.Range(1, 16), row =>
             {
-                Assert.Equal("", Box("CMD" + row.ToString("00") + "TB").Text);
-                Assert.Equal("", Box("CMD" + row.ToString("00") + "T").Text);
+                Assert.Equal("", Command(row).Text);
+                Assert.Equal("", Period(row).Text);
             });
         }
 
