@@ -584,9 +584,8 @@ namespace SerialPortTerminal
                 else
                 {
                     // The accepted range is 1 to 6000000 ms, which is up to 100 minutes. Text that
-                    // is not an integer makes Convert.ToInt32 throw, and this code does not catch
-                    // it.
-                    if (Convert.ToInt32(CMD11T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD11T.Text.Trim()) < 1)
+                    // is not an integer counts as out of range.
+                    if (!int.TryParse(CMD11T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         // For an out-of-range value, the box is cleared and the check is undone.
                         // Setting Checked to false raises this handler again, and that call takes
@@ -619,7 +618,7 @@ namespace SerialPortTerminal
                 { CMDTimer12.Interval = 120; }
                 else
                 {
-                    if (Convert.ToInt32(CMD12T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD12T.Text.Trim()) < 1)
+                    if (!int.TryParse(CMD12T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD12T.Clear();
                         AutoCheckBox12.Checked = false;
@@ -645,7 +644,7 @@ namespace SerialPortTerminal
                 { CMDTimer13.Interval = 130; }
                 else
                 {
-                    if (Convert.ToInt32(CMD13T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD13T.Text.Trim()) < 1)
+                    if (!int.TryParse(CMD13T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD13T.Clear();
                         AutoCheckBox13.Checked = false;
@@ -671,7 +670,7 @@ namespace SerialPortTerminal
                 { CMDTimer14.Interval = 140; }
                 else
                 {
-                    if (Convert.ToInt32(CMD14T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD14T.Text.Trim()) < 1)
+                    if (!int.TryParse(CMD14T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD14T.Clear();
                         AutoCheckBox14.Checked = false;
@@ -697,7 +696,7 @@ namespace SerialPortTerminal
                 { CMDTimer15.Interval = 150; }
                 else
                 {
-                    if (Convert.ToInt32(CMD15T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD15T.Text.Trim()) < 1)
+                    if (!int.TryParse(CMD15T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD15T.Clear();
                         AutoCheckBox15.Checked = false;
@@ -724,7 +723,7 @@ namespace SerialPortTerminal
                 { CMDTimer16.Interval = 160; }
                 else
                 {
-                    if (Convert.ToInt32(CMD16T.Text.Trim()) > 6000000 || Convert.ToInt32(CMD16T.Text.Trim()) < 1)
+                    if (!int.TryParse(CMD16T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD16T.Clear();
                         AutoCheckBox16.Checked = false;

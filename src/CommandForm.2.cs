@@ -26,7 +26,7 @@ namespace SerialPortTerminal
             mainform.SetDataMode("hex");
 
             // If the port is closed, the user is asked to open it now. Declining disposes the
-            // panel straight away, so it closes without ever being used.
+            // panel as soon as it has been shown, so it closes without ever being used.
             if (!mainform.comport.IsOpen)    //如果串口未打开先提示是否打开串口
             {
                 if (MessageBox.Show("串口未打开，现在打开？", "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
@@ -37,7 +37,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    Dispose();
+                    BeginInvoke(new MethodInvoker(Dispose));
                 }
             }
 
@@ -48,8 +48,8 @@ namespace SerialPortTerminal
         private void CommandForm_FormClosing(object sender, FormClosingEventArgs e)
         {
 
-            // Every close asks for confirmation, including a close started by the Dispose call in
-            // Load. Only OK lets the form close, and Cancel keeps it open.
+            // Every close asks for confirmation. Only OK lets the form close, and Cancel keeps it
+            // open.
             if (MessageBox.Show("确认关闭？", "信息提示：", MessageBoxButtons.OKCancel, MessageBoxIcon.Question) == DialogResult.OK)
             {
                 e.Cancel = false;
@@ -293,7 +293,7 @@ namespace SerialPortTerminal
             }
             // The valid period is 1 to 6000000 ms. An out-of-range value clears the whole box
             // instead of being clamped, and the user is told the limits.
-            if ((Convert.ToInt32(CMD02T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD02T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD02T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD02T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -316,7 +316,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD03T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD03T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD03T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD03T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -339,7 +339,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD04T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD04T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD04T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD04T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -362,7 +362,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD05T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD05T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD05T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD05T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -385,7 +385,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD06T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD06T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD06T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD06T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -408,7 +408,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD07T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD07T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD07T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD07T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -431,7 +431,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD08T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD08T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD08T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD08T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -454,7 +454,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD09T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD09T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD09T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD09T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -477,7 +477,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD10T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD10T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD10T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD10T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -500,7 +500,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD11T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD11T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD11T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD11T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -523,7 +523,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD12T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD12T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD12T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD12T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -546,7 +546,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD13T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD13T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD13T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD13T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -569,7 +569,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD14T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD14T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD14T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD14T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -592,7 +592,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD15T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD15T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD15T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD15T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -616,7 +616,7 @@ namespace SerialPortTerminal
             {
                 return;
             }
-            if ((Convert.ToInt32(CMD16T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD16T.Text.Trim()) < 1))
+            if (!int.TryParse(CMD16T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
             {
                 CMD16T.Clear();
                 MessageBox.Show("注意：周期的取值为1至6000000！", "信息提示：", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
@@ -643,7 +643,7 @@ namespace SerialPortTerminal
                     // This repeats the 1 to 6000000 range that the KeyPress handlers check. Pasted
                     // text, or the last keystroke, can get past those handlers, because they only
                     // look at the text as it was before the key.
-                    if ((Convert.ToInt32(CMD01T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD01T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD01T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD01T.Clear();
                         // Unchecking raises CheckedChanged again, and that second pass takes the
@@ -680,7 +680,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD02T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD02T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD02T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD02T.Clear();
                         AutoCheckBox02.Checked = false;
@@ -711,7 +711,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD03T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD03T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD03T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD03T.Clear();
                         AutoCheckBox03.Checked = false;
@@ -742,7 +742,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD04T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD04T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD04T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD04T.Clear();
                         AutoCheckBox04.Checked = false;
@@ -773,7 +773,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD05T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD05T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD05T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD05T.Clear();
                         AutoCheckBox05.Checked = false;
@@ -804,7 +804,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD06T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD06T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD06T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD06T.Clear();
                         AutoCheckBox06.Checked = false;
@@ -835,7 +835,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD07T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD07T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD07T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD07T.Clear();
                         AutoCheckBox07.Checked = false;
@@ -866,7 +866,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD08T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD08T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD08T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD08T.Clear();
                         AutoCheckBox08.Checked = false;
@@ -897,7 +897,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD09T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD09T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD09T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD09T.Clear();
                         AutoCheckBox09.Checked = false;
@@ -928,7 +928,7 @@ namespace SerialPortTerminal
                 }
                 else
                 {
-                    if ((Convert.ToInt32(CMD10T.Text.Trim()) > 6000000) || (Convert.ToInt32(CMD10T.Text.Trim()) < 1))
+                    if (!int.TryParse(CMD10T.Text.Trim(), out int cycle) || (cycle > 6000000) || (cycle < 1))
                     {
                         CMD10T.Clear();
                         AutoCheckBox10.Checked = false;

@@ -17,8 +17,8 @@ namespace SerialPortTerminal
 			this.mainform.SetDataMode("hex");
 			// All sixteen command boxes must be tested here. A command added to the form but left
 			// out of this condition could be the only one ticked and would be treated as none
-			// selected.
-			if(!CMD01chBox.Checked&&!CMD02chBox.Checked&&!CMD03chBox.Checked&&!CMD04chBox.Checked&&!CMD05chBox.Checked&&
+			// selected. Unticking needs no selected command, so it always reaches the stop below.
+			if(checkBox21.Checked&&!CMD01chBox.Checked&&!CMD02chBox.Checked&&!CMD03chBox.Checked&&!CMD04chBox.Checked&&!CMD05chBox.Checked&&
 			   !CMD06chBox.Checked&&!CMD07chBox.Checked&&!CMD08chBox.Checked&&!CMD09chBox.Checked&&!CMD10chBox.Checked
 			   &&!CMD11chBox.Checked&&!CMD12chBox.Checked&&!CMD13chBox.Checked&&!CMD14chBox.Checked&&!CMD15chBox.Checked
 			   &&!CMD16chBox.Checked)
@@ -30,8 +30,9 @@ namespace SerialPortTerminal
 					return;
 				}
 			// Opening the port is offered only after a command is known to be selected, so the
-			// user is never asked about the port for an empty run.
-			if(!mainform.comport.IsOpen)
+			// user is never asked about the port for an empty run. Unticking stops the run without
+			// asking.
+			if(checkBox21.Checked&&!mainform.comport.IsOpen)
 			{
 				if(MessageBox.Show("串口未打开，现在打开？", "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 				{
@@ -45,9 +46,24 @@ namespace SerialPortTerminal
 					return;
 				}
 			}
-			// An empty interval box falls back to 100. Non-numeric text makes Convert.ToInt32
-			// throw, and zero or a negative value is rejected by the Timer.Interval setter. Either
-			// way the handler stops before any input is locked.
+			// An empty interval box falls back to 100. Text that is not a whole number of at least
+			// 1 is cleared with the range warning; when ticking, the handler then stops before any
+			// input is locked, and when unticking the run still stops.
+			int cycle;
+			foreach(TextBox box in new TextBox[]{CMD01T,CMD02T,CMD03T,CMD04T,CMD05T,CMD06T,CMD07T,CMD08T,
+			                                     CMD09T,CMD10T,CMD11T,CMD12T,CMD13T,CMD14T,CMD15T,CMD16T})
+			{
+				if(box.Text.Trim()!=""&&(!int.TryParse(box.Text.Trim(),out cycle)||cycle<1))
+				{
+					box.Clear();
+					MessageBox.Show("注意：周期的取值为1至6000000！","信息提示：",MessageBoxButtons.OK,MessageBoxIcon.Asterisk,MessageBoxDefaultButton.Button1);
+					if(checkBox21.Checked)
+					{
+						checkBox21.Checked = false;
+						return;
+					}
+				}
+			}
 			if(this.CMD01T.Text.Trim()!="")
 			{
 				CMDTimer01.Interval =Convert.ToInt32(this.CMD01T.Text.Trim());
@@ -145,8 +161,7 @@ namespace SerialPortTerminal
 			else
 			{CMDTimer16.Interval = 100;}
 			 
-			// Intervals are always applied first, even when the box is being unticked, so a bad
-			// value also blocks turning auto-send off.
+			// Intervals are always applied first, even when the box is being unticked.
 			if(checkBox21.Checked)
 			{
 				// Per-command auto boxes are cleared and disabled so they cannot start their own

@@ -73,9 +73,10 @@ namespace SerialPortTerminal
 			if (mode == "hex") { HexRB.Checked = true; } else { TextRB.Checked = true; }
 		}
 
-		//发送数据，十六进制模式下 data 为空格分开的两位十六进制数
+		//发送数据，十六进制模式下 data 为空格分开的两位十六进制数；串口未打开时不发送
 		public void SendData(string data)
 		{
+			if (!comport.IsOpen) return;
 			if (HexRB.Checked)
 			{
 				string[] pairs = data.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);

@@ -46,6 +46,11 @@ namespace SerialPortTerminal.Tests
             Assert.True(sent.Length >= 3, "sent " + sent.Length);
             Assert.All(sent, b => Assert.Equal(0x44, b));
 
+            Click(main, "SerialBtn");
+            Ui.Pump(200);
+            Click(main, "SerialBtn");
+            Assert.NotEmpty(device.Received(300));
+
             Check("AutoCheckBox04").Checked = false;
             device.Received(100);
             Assert.Empty(device.Received(300));
@@ -67,16 +72,21 @@ namespace SerialPortTerminal.Tests
             Box("CMD05T").Text = "0";
             Box("CMD15TB").Text = "15";
             Box("CMD15T").Text = "6000001";
-            Assert.Equal(new[] { RangeMessage, RangeMessage }, Ui.Answer(() =>
+            Box("CMD07T").Text = "5x";
+            Box("CMD13T").Text = "99999999999";
+            Assert.Equal(Enumerable.Repeat(RangeMessage, 4), Ui.Answer(() =>
             {
                 Check("AutoCheckBox05").Checked = true;
                 Check("AutoCheckBox15").Checked = true;
-            }, "OK", "OK"));
+                Check("AutoCheckBox07").Checked = true;
+                Check("AutoCheckBox13").Checked = true;
+            }, "OK", "OK", "OK", "OK"));
 
-            Assert.Equal("", Box("CMD05T").Text);
-            Assert.Equal("", Box("CMD15T").Text);
-            Assert.False(Check("AutoCheckBox05").Checked);
-            Assert.False(Check("AutoCheckBox15").Checked);
+            Assert.All(new[] { 5, 15, 7, 13 }, row =>
+            {
+                Assert.Equal("", Period(row).Text);
+                Assert.False(Check("AutoCheckBox" + row.ToString("00")).Checked);
+            });
             Assert.Empty(device.Received(300));
         }
 
@@ -102,10 +112,27 @@ namespace SerialPortTerminal.Tests
             device.Received(100);
             Assert.Empty(device.Received(300));
             Assert.True(RowsLocked(false));
+
+            Tick("checkBox21");
+            Check("CMD02chBox").Checked = false;
+            Check("CMD05chBox").Checked = false;
+            Assert.Empty(Ui.Answer(() => Tick("checkBox21")));
+            device.Received(100);
+            Assert.Empty(device.Received(300));
+            Assert.True(RowsLocked(false));
+
+            Check("CMD02chBox").Checked = true;
+            Tick("checkBox21");
+            Click(main, "SerialBtn");
+            Ui.Pump(200);
+            Assert.Empty(Ui.Answer(() => Tick("checkBox21")));
+            Assert.False(main.comport.IsOpen);
+            Assert.True(RowsLocked(false));
+            Assert.False(RowTimer(2).Enabled);
         }
 
         [Fact]
-        public void CycleNeedsATickedRowAndAnOpenPort()
+        public void CycleNeedsATickedRowAnOpenPortAndGoodPeriods()
         {
             OpenTable();
             Assert.Equal(new[] { "请勾选您要发送的指令！" }, Ui.Answer(() => Tick("checkBox21"), "OK"));
@@ -118,6 +145,20 @@ namespace SerialPortTerminal.Tests
 
             Assert.False(Check("checkBox21").Checked);
             Assert.False(main.comport.IsOpen);
+            Assert.False(RowTimer(2).Enabled);
+
+            Click(main, "SerialBtn");
+            Period(9).Text = "0";
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("checkBox21"), "OK"));
+            Assert.False(Check("checkBox21").Checked);
+            Assert.Equal("", Period(9).Text);
+            Assert.True(RowsLocked(false));
+            Assert.Empty(device.Received(300));
+
+            Tick("checkBox21");
+            Period(9).Text = "x";
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("checkBox21"), "OK"));
+            Assert.True(RowsLocked(false));
             Assert.False(RowTimer(2).Enabled);
         }
 
@@ -138,6 +179,9 @@ namespace SerialPortTerminal.Tests
             Assert.False(dropped('\b'));
 
             period.Text = "0";
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => dropped('5'), "OK"));
+            Assert.Equal("", period.Text);
+            period.Text = "1a";
             Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => dropped('5'), "OK"));
             Assert.Equal("", period.Text);
         }
@@ -232,6 +276,7 @@ namespace SerialPortTerminal.Tests
             Get<ComboBox>(main, "PortNameCB").Text = device.App;
 
             Assert.Equal(new[] { "串口未打开，现在打开？" }, Ui.Answer(() => Click(main, "CommandFormBtn"), "No"));
+            Ui.Pump(100);
             Assert.True(Table.IsDisposed);
             Assert.False(main.comport.IsOpen);
 
