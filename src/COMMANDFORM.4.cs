@@ -257,6 +257,18 @@ namespace SerialPortTerminal
         }
 
         /// <summary>
+        /// The 16 period boxes, in row order.
+        /// </summary>
+        private TextBox[] CycleBoxes
+        {
+            get
+            {
+                return new TextBox[] { CMD01T, CMD02T, CMD03T, CMD04T, CMD05T, CMD06T, CMD07T, CMD08T,
+                                       CMD09T, CMD10T, CMD11T, CMD12T, CMD13T, CMD14T, CMD15T, CMD16T };
+            }
+        }
+
+        /// <summary>
         /// Reads back a table written by the export: the header line is skipped, and each row's
         /// period and command stand in the columns that the export's widths 16 and 30 mark.
         /// </summary>
@@ -266,8 +278,7 @@ namespace SerialPortTerminal
             openFileDialog1.Filter = "指令表|*.cmdt";
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                TextBox[] cycle = { CMD01T, CMD02T, CMD03T, CMD04T, CMD05T, CMD06T, CMD07T, CMD08T,
-                                    CMD09T, CMD10T, CMD11T, CMD12T, CMD13T, CMD14T, CMD15T, CMD16T };
+                TextBox[] cycle = CycleBoxes;
                 TextBox[] command = { CMD01TB, CMD02TB, CMD03TB, CMD04TB, CMD05TB, CMD06TB, CMD07TB, CMD08TB,
                                       CMD09TB, CMD10TB, CMD11TB, CMD12TB, CMD13TB, CMD14TB, CMD15TB, CMD16TB };
                 string[] lines = File.ReadAllLines(openFileDialog1.FileName, Encoding.Default);

@@ -50,8 +50,7 @@ namespace SerialPortTerminal
 			// 1 is cleared with the range warning; when ticking, the handler then stops before any
 			// input is locked, and when unticking the run still stops.
 			int cycle;
-			foreach(TextBox box in new TextBox[]{CMD01T,CMD02T,CMD03T,CMD04T,CMD05T,CMD06T,CMD07T,CMD08T,
-			                                     CMD09T,CMD10T,CMD11T,CMD12T,CMD13T,CMD14T,CMD15T,CMD16T})
+			foreach(TextBox box in CycleBoxes)
 			{
 				if(box.Text.Trim()!=""&&(!int.TryParse(box.Text.Trim(),out cycle)||cycle<1))
 				{
