@@ -372,7 +372,7 @@ namespace SerialPortTerminal
             this.Cmdbtn01.TabIndex = 23;
             this.Cmdbtn01.Text = "发送";
             this.Cmdbtn01.UseVisualStyleBackColor = true;
-            this.Cmdbtn01.Click += new System.EventHandler(this.button1_Click);
+            this.Cmdbtn01.Click += new System.EventHandler(this.Cmdbtn01_Click);
             // 
             // Cmdbtn02
             // 
@@ -382,7 +382,7 @@ namespace SerialPortTerminal
             this.Cmdbtn02.TabIndex = 24;
             this.Cmdbtn02.Text = "发送";
             this.Cmdbtn02.UseVisualStyleBackColor = true;
-            this.Cmdbtn02.Click += new System.EventHandler(this.button2_Click);
+            this.Cmdbtn02.Click += new System.EventHandler(this.Cmdbtn02_Click);
             // 
             // Cmdbtn03
             // 
@@ -392,7 +392,7 @@ namespace SerialPortTerminal
             this.Cmdbtn03.TabIndex = 25;
             this.Cmdbtn03.Text = "发送";
             this.Cmdbtn03.UseVisualStyleBackColor = true;
-            this.Cmdbtn03.Click += new System.EventHandler(this.button3_Click);
+            this.Cmdbtn03.Click += new System.EventHandler(this.Cmdbtn03_Click);
             // 
             // Cmdbtn04
             // 
@@ -402,7 +402,7 @@ namespace SerialPortTerminal
             this.Cmdbtn04.TabIndex = 26;
             this.Cmdbtn04.Text = "发送";
             this.Cmdbtn04.UseVisualStyleBackColor = true;
-            this.Cmdbtn04.Click += new System.EventHandler(this.button4_Click);
+            this.Cmdbtn04.Click += new System.EventHandler(this.Cmdbtn04_Click);
             // 
             // Cmdbtn05
             // 
@@ -412,7 +412,7 @@ namespace SerialPortTerminal
             this.Cmdbtn05.TabIndex = 27;
             this.Cmdbtn05.Text = "发送";
             this.Cmdbtn05.UseVisualStyleBackColor = true;
-            this.Cmdbtn05.Click += new System.EventHandler(this.button5_Click);
+            this.Cmdbtn05.Click += new System.EventHandler(this.Cmdbtn05_Click);
             // 
             // Cmdbtn06
             // 
@@ -422,7 +422,7 @@ namespace SerialPortTerminal
             this.Cmdbtn06.TabIndex = 28;
             this.Cmdbtn06.Text = "发送";
             this.Cmdbtn06.UseVisualStyleBackColor = true;
-            this.Cmdbtn06.Click += new System.EventHandler(this.button6_Click);
+            this.Cmdbtn06.Click += new System.EventHandler(this.Cmdbtn06_Click);
             // 
             // Cmdbtn07
             // 
@@ -432,7 +432,7 @@ namespace SerialPortTerminal
             this.Cmdbtn07.TabIndex = 29;
             this.Cmdbtn07.Text = "发送";
             this.Cmdbtn07.UseVisualStyleBackColor = true;
-            this.Cmdbtn07.Click += new System.EventHandler(this.button7_Click);
+            this.Cmdbtn07.Click += new System.EventHandler(this.Cmdbtn07_Click);
             // 
             // Cmdbtn08
             // 
@@ -442,7 +442,7 @@ namespace SerialPortTerminal
             this.Cmdbtn08.TabIndex = 30;
             this.Cmdbtn08.Text = "发送";
             this.Cmdbtn08.UseVisualStyleBackColor = true;
-            this.Cmdbtn08.Click += new System.EventHandler(this.button8_Click);
+            this.Cmdbtn08.Click += new System.EventHandler(this.Cmdbtn08_Click);
             // 
             // Cmdbtn09
             // 
@@ -452,7 +452,7 @@ namespace SerialPortTerminal
             this.Cmdbtn09.TabIndex = 31;
             this.Cmdbtn09.Text = "发送";
             this.Cmdbtn09.UseVisualStyleBackColor = true;
-            this.Cmdbtn09.Click += new System.EventHandler(this.button9_Click);
+            this.Cmdbtn09.Click += new System.EventHandler(this.Cmdbtn09_Click);
             // 
             // Cmdbtn10
             // 
@@ -462,7 +462,7 @@ namespace SerialPortTerminal
             this.Cmdbtn10.TabIndex = 32;
             this.Cmdbtn10.Text = "发送";
             this.Cmdbtn10.UseVisualStyleBackColor = true;
-            this.Cmdbtn10.Click += new System.EventHandler(this.button10_Click);
+            this.Cmdbtn10.Click += new System.EventHandler(this.Cmdbtn10_Click);
             // 
             // AutoCheckBox10
             // 
@@ -473,7 +473,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox10.TabIndex = 52;
             this.AutoCheckBox10.Text = "自动发送";
             this.AutoCheckBox10.UseVisualStyleBackColor = true;
-            this.AutoCheckBox10.CheckedChanged += new System.EventHandler(this.checkBox11_CheckedChanged);
+            this.AutoCheckBox10.CheckedChanged += new System.EventHandler(this.AutoCheckBox10_CheckedChanged);
             // 
             // AutoCheckBox09
             // 
@@ -484,7 +484,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox09.TabIndex = 51;
             this.AutoCheckBox09.Text = "自动发送";
             this.AutoCheckBox09.UseVisualStyleBackColor = true;
-            this.AutoCheckBox09.CheckedChanged += new System.EventHandler(this.checkBox12_CheckedChanged);
+            this.AutoCheckBox09.CheckedChanged += new System.EventHandler(this.AutoCheckBox09_CheckedChanged);
             // 
             // AutoCheckBox08
             // 
@@ -495,7 +495,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox08.TabIndex = 50;
             this.AutoCheckBox08.Text = "自动发送";
             this.AutoCheckBox08.UseVisualStyleBackColor = true;
-            this.AutoCheckBox08.CheckedChanged += new System.EventHandler(this.checkBox13_CheckedChanged);
+            this.AutoCheckBox08.CheckedChanged += new System.EventHandler(this.AutoCheckBox08_CheckedChanged);
             // 
             // AutoCheckBox07
             // 
@@ -506,7 +506,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox07.TabIndex = 49;
             this.AutoCheckBox07.Text = "自动发送";
             this.AutoCheckBox07.UseVisualStyleBackColor = true;
-            this.AutoCheckBox07.CheckedChanged += new System.EventHandler(this.checkBox14_CheckedChanged);
+            this.AutoCheckBox07.CheckedChanged += new System.EventHandler(this.AutoCheckBox07_CheckedChanged);
             // 
             // AutoCheckBox06
             // 
@@ -517,7 +517,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox06.TabIndex = 48;
             this.AutoCheckBox06.Text = "自动发送";
             this.AutoCheckBox06.UseVisualStyleBackColor = true;
-            this.AutoCheckBox06.CheckedChanged += new System.EventHandler(this.checkBox15_CheckedChanged);
+            this.AutoCheckBox06.CheckedChanged += new System.EventHandler(this.AutoCheckBox06_CheckedChanged);
             // 
             // AutoCheckBox05
             // 
@@ -528,7 +528,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox05.TabIndex = 47;
             this.AutoCheckBox05.Text = "自动发送";
             this.AutoCheckBox05.UseVisualStyleBackColor = true;
-            this.AutoCheckBox05.CheckedChanged += new System.EventHandler(this.checkBox16_CheckedChanged);
+            this.AutoCheckBox05.CheckedChanged += new System.EventHandler(this.AutoCheckBox05_CheckedChanged);
             // 
             // AutoCheckBox04
             // 
@@ -539,7 +539,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox04.TabIndex = 46;
             this.AutoCheckBox04.Text = "自动发送";
             this.AutoCheckBox04.UseVisualStyleBackColor = true;
-            this.AutoCheckBox04.CheckedChanged += new System.EventHandler(this.checkBox17_CheckedChanged);
+            this.AutoCheckBox04.CheckedChanged += new System.EventHandler(this.AutoCheckBox04_CheckedChanged);
             // 
             // AutoCheckBox03
             // 
@@ -550,7 +550,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox03.TabIndex = 45;
             this.AutoCheckBox03.Text = "自动发送";
             this.AutoCheckBox03.UseVisualStyleBackColor = true;
-            this.AutoCheckBox03.CheckedChanged += new System.EventHandler(this.checkBox18_CheckedChanged);
+            this.AutoCheckBox03.CheckedChanged += new System.EventHandler(this.AutoCheckBox03_CheckedChanged);
             // 
             // AutoCheckBox02
             // 
@@ -561,7 +561,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox02.TabIndex = 44;
             this.AutoCheckBox02.Text = "自动发送";
             this.AutoCheckBox02.UseVisualStyleBackColor = true;
-            this.AutoCheckBox02.CheckedChanged += new System.EventHandler(this.checkBox19_CheckedChanged);
+            this.AutoCheckBox02.CheckedChanged += new System.EventHandler(this.AutoCheckBox02_CheckedChanged);
             // 
             // AutoCheckBox01
             // 
@@ -572,7 +572,7 @@ namespace SerialPortTerminal
             this.AutoCheckBox01.TabIndex = 43;
             this.AutoCheckBox01.Text = "自动发送";
             this.AutoCheckBox01.UseVisualStyleBackColor = true;
-            this.AutoCheckBox01.CheckedChanged += new System.EventHandler(this.checkBox20_CheckedChanged);
+            this.AutoCheckBox01.CheckedChanged += new System.EventHandler(this.AutoCheckBox01_CheckedChanged);
             // 
             // label11
             // 

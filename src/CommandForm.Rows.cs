@@ -113,7 +113,7 @@ namespace SerialPortTerminal
 
         /***发送命令按键消息***/
         //命令1--send button1
-        private void button1_Click(object sender, EventArgs e)
+        private void Cmdbtn01_Click(object sender, EventArgs e)
         {
             // Sending is refused while the port is closed, so the text is neither reformatted nor
             // sent.
@@ -131,7 +131,7 @@ namespace SerialPortTerminal
         }
 
         //命令2--send button2
-        private void button2_Click(object sender, EventArgs e)
+        private void Cmdbtn02_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -147,7 +147,7 @@ namespace SerialPortTerminal
         }
 
         //命令3--send button3
-        private void button3_Click(object sender, EventArgs e)
+        private void Cmdbtn03_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -161,7 +161,7 @@ namespace SerialPortTerminal
         }
 
         //命令4--send button4
-        private void button4_Click(object sender, EventArgs e)
+        private void Cmdbtn04_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -175,7 +175,7 @@ namespace SerialPortTerminal
         }
 
         //命令5--send button5
-        private void button5_Click(object sender, EventArgs e)
+        private void Cmdbtn05_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -189,7 +189,7 @@ namespace SerialPortTerminal
         }
 
         //命令6--send button6
-        private void button6_Click(object sender, EventArgs e)
+        private void Cmdbtn06_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -203,7 +203,7 @@ namespace SerialPortTerminal
         }
 
         //命令7--send button7
-        private void button7_Click(object sender, EventArgs e)
+        private void Cmdbtn07_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -217,7 +217,7 @@ namespace SerialPortTerminal
         }
 
         //命令8--send button8
-        private void button8_Click(object sender, EventArgs e)
+        private void Cmdbtn08_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -231,7 +231,7 @@ namespace SerialPortTerminal
         }
 
         //命令9--send button9
-        private void button9_Click(object sender, EventArgs e)
+        private void Cmdbtn09_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -245,7 +245,7 @@ namespace SerialPortTerminal
         }
 
         //命令10--send button10
-        private void button10_Click(object sender, EventArgs e)
+        private void Cmdbtn10_Click(object sender, EventArgs e)
         {
             if (mainform.comport.IsOpen)
             {
@@ -626,10 +626,8 @@ namespace SerialPortTerminal
         }
         /****自动发送控制部分****/
         //Timer control 1
-        private void checkBox20_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox01_CheckedChanged(object sender, EventArgs e)
         {
-            // This method handles slot 1, although its name says checkBox20. The checkbox numbers
-            // count down as the slot numbers count up, so checkBox11 belongs to slot 10.
             if (AutoCheckBox01.Checked)
             {   //进行定时发送
                 // An empty period box falls back to DefaultCycle, which is 100 ms, rather than
@@ -670,7 +668,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 2
-        private void checkBox19_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox02_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox02.Checked)
             {   //进行定时发送
@@ -701,7 +699,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 3
-        private void checkBox18_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox03_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox03.Checked)
             {   //进行定时发送
@@ -732,7 +730,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 4
-        private void checkBox17_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox04_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox04.Checked)
             {   //进行定时发送
@@ -763,7 +761,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 5
-        private void checkBox16_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox05_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox05.Checked)
             {   //进行定时发送
@@ -794,7 +792,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 6
-        private void checkBox15_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox06_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox06.Checked)
             {   //进行定时发送
@@ -825,7 +823,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 7
-        private void checkBox14_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox07_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox07.Checked)
             {   //进行定时发送
@@ -856,7 +854,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 8
-        private void checkBox13_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox08_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox08.Checked)
             {   //进行定时发送
@@ -887,7 +885,7 @@ namespace SerialPortTerminal
         }
 
         //Timer control 9
-        private void checkBox12_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox09_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox09.Checked)
             {   //进行定时发送
@@ -918,7 +916,7 @@ namespace SerialPortTerminal
         }
 
         //定时器10
-        private void checkBox11_CheckedChanged(object sender, EventArgs e)
+        private void AutoCheckBox10_CheckedChanged(object sender, EventArgs e)
         {
             if (AutoCheckBox10.Checked)
             {   //进行定时发送
