@@ -7,10 +7,11 @@ namespace SerialPortTerminal
 	public partial class CommandForm : System.Windows.Forms.Form
 	{
 		/// <summary>
-		/// Click handler for the master auto-send box. By the time Click fires, checkBox21.Checked
-		/// already holds the new state, so every branch below reads the state the user just chose.
+		/// Click handler for the master auto-send box. By the time Click fires,
+		/// AutoCycleCheckBox.Checked already holds the new state, so every branch below reads the
+		/// state the user just chose.
 		/// </summary>
-		private void checkBox21_Click(object sender, System.EventArgs e)
+		private void AutoCycleCheckBox_Click(object sender, System.EventArgs e)
 		{
 			// Data mode is forced to hex before any check runs, so it changes even when the
 			// handler returns early.
@@ -18,21 +19,21 @@ namespace SerialPortTerminal
 			// All sixteen command boxes must be tested here. A command added to the form but left
 			// out of this condition could be the only one ticked and would be treated as none
 			// selected. Unticking needs no selected command, so it always reaches the stop below.
-			if(checkBox21.Checked&&!CMD01chBox.Checked&&!CMD02chBox.Checked&&!CMD03chBox.Checked&&!CMD04chBox.Checked&&!CMD05chBox.Checked&&
+			if(AutoCycleCheckBox.Checked&&!CMD01chBox.Checked&&!CMD02chBox.Checked&&!CMD03chBox.Checked&&!CMD04chBox.Checked&&!CMD05chBox.Checked&&
 			   !CMD06chBox.Checked&&!CMD07chBox.Checked&&!CMD08chBox.Checked&&!CMD09chBox.Checked&&!CMD10chBox.Checked
 			   &&!CMD11chBox.Checked&&!CMD12chBox.Checked&&!CMD13chBox.Checked&&!CMD14chBox.Checked&&!CMD15chBox.Checked
 			   &&!CMD16chBox.Checked)
 				{
 					// Untick the master box so the form never shows auto-send on while nothing is
 					// running.
-					checkBox21.Checked = false;
+					AutoCycleCheckBox.Checked = false;
 					MessageBox.Show("请勾选您要发送的指令！","信息提示：",MessageBoxButtons.OK,MessageBoxIcon.Asterisk,MessageBoxDefaultButton.Button1);
 					return;
 				}
 			// Opening the port is offered only after a command is known to be selected, so the
 			// user is never asked about the port for an empty run. Unticking stops the run without
 			// asking.
-			if(checkBox21.Checked&&!mainform.comport.IsOpen)
+			if(AutoCycleCheckBox.Checked&&!mainform.comport.IsOpen)
 			{
 				if(MessageBox.Show("串口未打开，现在打开？", "信息提示", MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 				{
@@ -42,7 +43,7 @@ namespace SerialPortTerminal
 				}
 				else
 				{
-					checkBox21.Checked = false;
+					AutoCycleCheckBox.Checked = false;
 					return;
 				}
 			}
@@ -56,9 +57,9 @@ namespace SerialPortTerminal
 				{
 					box.Clear();
 					MessageBox.Show("注意：周期的取值为1至6000000！","信息提示：",MessageBoxButtons.OK,MessageBoxIcon.Asterisk,MessageBoxDefaultButton.Button1);
-					if(checkBox21.Checked)
+					if(AutoCycleCheckBox.Checked)
 					{
-						checkBox21.Checked = false;
+						AutoCycleCheckBox.Checked = false;
 						return;
 					}
 				}
@@ -161,7 +162,7 @@ namespace SerialPortTerminal
 			{CMDTimer16.Interval = 100;}
 			 
 			// Intervals are always applied first, even when the box is being unticked.
-			if(checkBox21.Checked)
+			if(AutoCycleCheckBox.Checked)
 			{
 				// Per-command auto boxes are cleared and disabled so they cannot start their own
 				// timers while the master run owns them.

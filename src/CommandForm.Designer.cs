@@ -91,7 +91,7 @@ namespace SerialPortTerminal
             this.CMDTimer08 = new System.Windows.Forms.Timer(this.components);
             this.CMDTimer09 = new System.Windows.Forms.Timer(this.components);
             this.CMDTimer10 = new System.Windows.Forms.Timer(this.components);
-            this.checkBox21 = new System.Windows.Forms.CheckBox();
+            this.AutoCycleCheckBox = new System.Windows.Forms.CheckBox();
             this.CMDTimer11 = new System.Windows.Forms.Timer(this.components);
             this.CMD01chBox = new System.Windows.Forms.CheckBox();
             this.CMD02chBox = new System.Windows.Forms.CheckBox();
@@ -874,16 +874,16 @@ namespace SerialPortTerminal
             // 
             this.CMDTimer10.Tick += new System.EventHandler(this.CMDTimer10_Tick);
             // 
-            // checkBox21
+            // AutoCycleCheckBox
             // 
-            this.checkBox21.AutoSize = true;
-            this.checkBox21.Location = new System.Drawing.Point(739, 506);
-            this.checkBox21.Name = "checkBox21";
-            this.checkBox21.Size = new System.Drawing.Size(96, 16);
-            this.checkBox21.TabIndex = 83;
-            this.checkBox21.Text = "自动循环发送";
-            this.checkBox21.UseVisualStyleBackColor = true;
-            this.checkBox21.Click += new System.EventHandler(this.checkBox21_Click);
+            this.AutoCycleCheckBox.AutoSize = true;
+            this.AutoCycleCheckBox.Location = new System.Drawing.Point(739, 506);
+            this.AutoCycleCheckBox.Name = "AutoCycleCheckBox";
+            this.AutoCycleCheckBox.Size = new System.Drawing.Size(96, 16);
+            this.AutoCycleCheckBox.TabIndex = 83;
+            this.AutoCycleCheckBox.Text = "自动循环发送";
+            this.AutoCycleCheckBox.UseVisualStyleBackColor = true;
+            this.AutoCycleCheckBox.Click += new System.EventHandler(this.AutoCycleCheckBox_Click);
             // 
             // CMDTimer11
             // 
@@ -1982,7 +1982,7 @@ namespace SerialPortTerminal
             this.Controls.Add(this.CMD03chBox);
             this.Controls.Add(this.CMD02chBox);
             this.Controls.Add(this.CMD01chBox);
-            this.Controls.Add(this.checkBox21);
+            this.Controls.Add(this.AutoCycleCheckBox);
             this.Controls.Add(this.label30);
             this.Controls.Add(this.label29);
             this.Controls.Add(this.label28);

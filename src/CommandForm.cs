@@ -101,11 +101,10 @@ namespace SerialPortTerminal
 		private System.Windows.Forms.Timer CMDTimer09;
 		private System.Windows.Forms.Timer CMDTimer10;
 		/// <summary>
-		/// This check box and CMDTimer11 are declared in the middle of the rows 1 to 10 group, but
-		/// the suffix 11 here does not match the ordering of the fields around it. Go by the
-		/// handlers wired to these controls, not by the name alone.
+		/// The 自动循环发送 box, which sends the ticked rows in turn. It and row 11's timer are
+		/// declared among the fields of rows 1 to 10; declaration order has no effect.
 		/// </summary>
-		private System.Windows.Forms.CheckBox checkBox21;
+		private System.Windows.Forms.CheckBox AutoCycleCheckBox;
 		private System.Windows.Forms.Timer CMDTimer11;
 		private System.Windows.Forms.CheckBox CMD01chBox;
 		private System.Windows.Forms.CheckBox CMD02chBox;

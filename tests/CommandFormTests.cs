@@ -101,31 +101,31 @@ namespace SerialPortTerminal.Tests
             Check("CMD02chBox").Checked = true;
             Check("CMD05chBox").Checked = true;
 
-            Tick("checkBox21");
+            Tick("AutoCycleCheckBox");
             byte[] sent = device.Received(600);
 
             Assert.True(sent.Length >= 4, "sent " + sent.Length);
             for (int i = 0; i < sent.Length; i++) Assert.Equal(i % 2 == 0 ? 0x02 : 0x05, sent[i]);
             Assert.True(RowsLocked(true));
 
-            Tick("checkBox21");
+            Tick("AutoCycleCheckBox");
             device.Received(100);
             Assert.Empty(device.Received(300));
             Assert.True(RowsLocked(false));
 
-            Tick("checkBox21");
+            Tick("AutoCycleCheckBox");
             Check("CMD02chBox").Checked = false;
             Check("CMD05chBox").Checked = false;
-            Assert.Empty(Ui.Answer(() => Tick("checkBox21")));
+            Assert.Empty(Ui.Answer(() => Tick("AutoCycleCheckBox")));
             device.Received(100);
             Assert.Empty(device.Received(300));
             Assert.True(RowsLocked(false));
 
             Check("CMD02chBox").Checked = true;
-            Tick("checkBox21");
+            Tick("AutoCycleCheckBox");
             Click(main, "SerialBtn");
             Ui.Pump(200);
-            Assert.Empty(Ui.Answer(() => Tick("checkBox21")));
+            Assert.Empty(Ui.Answer(() => Tick("AutoCycleCheckBox")));
             Assert.False(main.comport.IsOpen);
             Assert.True(RowsLocked(false));
             Assert.False(RowTimer(2).Enabled);
@@ -135,29 +135,29 @@ namespace SerialPortTerminal.Tests
         public void CycleNeedsATickedRowAnOpenPortAndGoodPeriods()
         {
             OpenTable();
-            Assert.Equal(new[] { "请勾选您要发送的指令！" }, Ui.Answer(() => Tick("checkBox21"), "OK"));
-            Assert.False(Check("checkBox21").Checked);
+            Assert.Equal(new[] { "请勾选您要发送的指令！" }, Ui.Answer(() => Tick("AutoCycleCheckBox"), "OK"));
+            Assert.False(Check("AutoCycleCheckBox").Checked);
 
             Click(main, "SerialBtn");
             Box("CMD02TB").Text = "02";
             Check("CMD02chBox").Checked = true;
-            Assert.Equal(new[] { "串口未打开，现在打开？" }, Ui.Answer(() => Tick("checkBox21"), "No"));
+            Assert.Equal(new[] { "串口未打开，现在打开？" }, Ui.Answer(() => Tick("AutoCycleCheckBox"), "No"));
 
-            Assert.False(Check("checkBox21").Checked);
+            Assert.False(Check("AutoCycleCheckBox").Checked);
             Assert.False(main.comport.IsOpen);
             Assert.False(RowTimer(2).Enabled);
 
             Click(main, "SerialBtn");
             Period(9).Text = "0";
-            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("checkBox21"), "OK"));
-            Assert.False(Check("checkBox21").Checked);
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("AutoCycleCheckBox"), "OK"));
+            Assert.False(Check("AutoCycleCheckBox").Checked);
             Assert.Equal("", Period(9).Text);
             Assert.True(RowsLocked(false));
             Assert.Empty(device.Received(300));
 
-            Tick("checkBox21");
+            Tick("AutoCycleCheckBox");
             Period(9).Text = "x";
-            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("checkBox21"), "OK"));
+            Assert.Equal(new[] { RangeMessage }, Ui.Answer(() => Tick("AutoCycleCheckBox"), "OK"));
             Assert.True(RowsLocked(false));
             Assert.False(RowTimer(2).Enabled);
         }
