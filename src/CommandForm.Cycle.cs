@@ -47,9 +47,9 @@ namespace SerialPortTerminal
 					return;
 				}
 			}
-			// An empty interval box falls back to 100. Text that is not a whole number of at least
-			// 1 is cleared with the range warning; when ticking, the handler then stops before any
-			// input is locked, and when unticking the run still stops.
+			// An empty interval box falls back to DefaultCycle. Text that is not a whole number of
+			// at least 1 is cleared with the range warning; when ticking, the handler then stops
+			// before any input is locked, and when unticking the run still stops.
 			int cycle;
 			foreach(TextBox box in CycleBoxes)
 			{
@@ -69,97 +69,97 @@ namespace SerialPortTerminal
 				CMDTimer01.Interval =Convert.ToInt32(this.CMD01T.Text.Trim());
 			}
 			else
-			{CMDTimer01.Interval = 100;}
+			{CMDTimer01.Interval = DefaultCycle;}
 			if(this.CMD02T.Text.Trim()!="")
 			{
 				CMDTimer02.Interval =Convert.ToInt32(this.CMD02T.Text.Trim());
 			}
 			else
-			{CMDTimer02.Interval = 100;}
+			{CMDTimer02.Interval = DefaultCycle;}
 			if(this.CMD03T.Text.Trim()!="")
 			{
 				CMDTimer03.Interval =Convert.ToInt32(this.CMD03T.Text.Trim());
 			}
 			else
-			{CMDTimer03.Interval = 100;}
+			{CMDTimer03.Interval = DefaultCycle;}
 			if(this.CMD04T.Text.Trim()!="")
 			{
 				CMDTimer04.Interval =Convert.ToInt32(this.CMD04T.Text.Trim());
 			}
 			else
-			{CMDTimer04.Interval = 100;}
+			{CMDTimer04.Interval = DefaultCycle;}
 			if(this.CMD05T.Text.Trim()!="")
 			{
 				CMDTimer05.Interval =Convert.ToInt32(this.CMD05T.Text.Trim());
 			}
 			else
-			{CMDTimer05.Interval = 100;}
+			{CMDTimer05.Interval = DefaultCycle;}
 			if(this.CMD06T.Text.Trim()!="")
 			{
 				CMDTimer06.Interval =Convert.ToInt32(this.CMD06T.Text.Trim());
 			}
 			else
-			{CMDTimer06.Interval = 100;}
+			{CMDTimer06.Interval = DefaultCycle;}
 			if(this.CMD07T.Text.Trim()!="")
 			{
 				CMDTimer07.Interval =Convert.ToInt32(this.CMD07T.Text.Trim());
 			}
 			else
-			{CMDTimer07.Interval = 100;}
+			{CMDTimer07.Interval = DefaultCycle;}
 			if(this.CMD08T.Text.Trim()!="")
 			{
 				CMDTimer08.Interval =Convert.ToInt32(this.CMD08T.Text.Trim());
 			}
 			else
-			{CMDTimer08.Interval = 100;}
+			{CMDTimer08.Interval = DefaultCycle;}
 			if(this.CMD09T.Text.Trim()!="")
 			{
 				CMDTimer09.Interval =Convert.ToInt32(this.CMD09T.Text.Trim());
 			}
 			else
-			{CMDTimer09.Interval = 100;}
+			{CMDTimer09.Interval = DefaultCycle;}
 			if(this.CMD10T.Text.Trim()!="")
 			{
 				CMDTimer10.Interval =Convert.ToInt32(this.CMD10T.Text.Trim());
 			}
 			else
-			{CMDTimer10.Interval = 100;}
+			{CMDTimer10.Interval = DefaultCycle;}
 			if(this.CMD11T.Text.Trim()!="")
 			{
 				CMDTimer11.Interval =Convert.ToInt32(this.CMD11T.Text.Trim());
 			}
 			else
-			{CMDTimer11.Interval = 100;}
+			{CMDTimer11.Interval = DefaultCycle;}
 			if(this.CMD12T.Text.Trim()!="")
 			{
 				CMDTimer12.Interval =Convert.ToInt32(this.CMD12T.Text.Trim());
 			}
 			else
-			{CMDTimer12.Interval = 100;}
+			{CMDTimer12.Interval = DefaultCycle;}
 			if(this.CMD13T.Text.Trim()!="")
 			{
 				CMDTimer13.Interval =Convert.ToInt32(this.CMD13T.Text.Trim());
 			}
 			else
-			{CMDTimer13.Interval = 100;}
+			{CMDTimer13.Interval = DefaultCycle;}
 			if(this.CMD14T.Text.Trim()!="")
 			{
 				CMDTimer14.Interval =Convert.ToInt32(this.CMD14T.Text.Trim());
 			}
 			else
-			{CMDTimer14.Interval = 100;}
+			{CMDTimer14.Interval = DefaultCycle;}
 			if(this.CMD15T.Text.Trim()!="")
 			{
 				CMDTimer15.Interval =Convert.ToInt32(this.CMD15T.Text.Trim());
 			}
 			else
-			{CMDTimer15.Interval = 100;}
+			{CMDTimer15.Interval = DefaultCycle;}
 			if(this.CMD16T.Text.Trim()!="")
 			{
 				CMDTimer16.Interval =Convert.ToInt32(this.CMD16T.Text.Trim());
 			}
 			else
-			{CMDTimer16.Interval = 100;}
+			{CMDTimer16.Interval = DefaultCycle;}
 			 
 			// Intervals are always applied first, even when the box is being unticked.
 			if(AutoCycleCheckBox.Checked)
