@@ -73,22 +73,22 @@ namespace SerialPortTerminal
             // Every other character, including spaces, dashes and any "0x" prefix letters other
             // than A to F, is dropped. Empty or all-invalid input ends as an empty string.
             char[] arr = input.Trim().ToUpper().ToCharArray();
-            List<string> ArrUser = new List<string>();
+            List<string> digits = new List<string>();
             int i, j;
             // The arr[j] != ' ' test adds nothing, since a space is never inside 'A' to 'F'. Only
-            // 0-9 and A-F reach ArrUser, one character per entry.
+            // 0-9 and A-F reach digits, one character per entry.
             for (j = 0; j < arr.Length; j++)
                 if ((arr[j] != ' ' && arr[j] <= 'F' && arr[j] >= 'A') || (arr[j] <= '9' && arr[j] >= '0'))
                 {
-                    ArrUser.Add(arr[j].ToString());
+                    digits.Add(arr[j].ToString());
                 }
 
             // An odd count of hex digits cannot make whole bytes. So a "0" is slotted in just
             // before the last digit, which pads the final byte to two digits. For example, "ABC"
             // becomes A,B,0,C and leaves as "AB 0C".
-            if (ArrUser.Count % 2 != 0)
+            if (digits.Count % 2 != 0)
             {    //发送内容为奇数，添加一个补0
-                ArrUser.Insert(ArrUser.Count - 1, "0");
+                digits.Insert(digits.Count - 1, "0");
             }
 
 
@@ -96,17 +96,17 @@ namespace SerialPortTerminal
             // end. Each earlier insert shifts later positions by one, so pair j ends at index
             // j*3-1. For example, "A1B2C3" has i=3, and spaces go in at 2 and then 5, giving "A1
             // B2 C3".
-            for (j = 1, i = ArrUser.Count / 2; j < i; j++)
+            for (j = 1, i = digits.Count / 2; j < i; j++)
             {
-                ArrUser.Insert(j * 3 - 1, " ");
+                digits.Insert(j * 3 - 1, " ");
             }
             string newCommand = "";
 
             // Joins the entries with no separator, because the spaces are already their own
             // entries.
-            for (int k = 0; k < ArrUser.Count; k++)
+            for (int k = 0; k < digits.Count; k++)
             {
-                newCommand += ArrUser[k];
+                newCommand += digits[k];
             }
             return newCommand;
         }

@@ -126,9 +126,9 @@ namespace SerialPortTerminal
         /// ignored silently by the default branches. Enabling a timer that is already running does
         /// not restart its interval.
         /// </summary>
-        private void TimerControl(int No, bool IsOpen)
+        private void TimerControl(int No, bool enable)
         {
-            if (IsOpen)
+            if (enable)
             {
                 switch (No)
                 {
