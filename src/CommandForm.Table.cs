@@ -250,9 +250,8 @@ namespace SerialPortTerminal
                 // WriteAllText replaces any existing file, using the system ANSI code page rather
                 // than UTF-8. The Chinese header only reads back correctly under a matching code
                 // page.
-                string localFilePath = saveFileDialog1.FileName;
                 // Write errors such as a read-only file or a locked path are not caught here.
-                File.WriteAllText(localFilePath, str, Encoding.Default);
+                File.WriteAllText(saveFileDialog1.FileName, str, Encoding.Default);
             }
         }
 
@@ -572,8 +571,7 @@ namespace SerialPortTerminal
                                "CMD15".PadRight(16, ' ') + cycle[14].PadRight(30, ' ') + CMD15TB.Text.Trim() + "\r\n" +
                                "CMD16".PadRight(16, ' ') + cycle[15].PadRight(30, ' ') + CMD16TB.Text.Trim() + "\r\n";
                 // The file is overwritten with Encoding.Default, matching the menu export.
-                string localFilePath = saveFileDialog1.FileName;
-                File.WriteAllText(localFilePath, str, Encoding.Default);
+                File.WriteAllText(saveFileDialog1.FileName, str, Encoding.Default);
             }
         }
 
