@@ -652,7 +652,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer01.Interval = Convert.ToInt32(CMD01T.Text.Trim());
+                        CMDTimer01.Interval = cycle;
                 }
                 // The timer is enabled only after Interval is set, so the first tick already uses
                 // the new period.
@@ -686,7 +686,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer02.Interval = Convert.ToInt32(CMD02T.Text.Trim());
+                        CMDTimer02.Interval = cycle;
                 }
                 CMDTimer02.Enabled = true;
             }
@@ -717,7 +717,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer03.Interval = Convert.ToInt32(CMD03T.Text.Trim());
+                        CMDTimer03.Interval = cycle;
                 }
                 CMDTimer03.Enabled = true;
             }
@@ -748,7 +748,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer04.Interval = Convert.ToInt32(CMD04T.Text.Trim());
+                        CMDTimer04.Interval = cycle;
                 }
                 CMDTimer04.Enabled = true;
             }
@@ -779,7 +779,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer05.Interval = Convert.ToInt32(CMD05T.Text.Trim());
+                        CMDTimer05.Interval = cycle;
                 }
                 CMDTimer05.Enabled = true;
             }
@@ -810,7 +810,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer06.Interval = Convert.ToInt32(CMD06T.Text.Trim());
+                        CMDTimer06.Interval = cycle;
                 }
                 CMDTimer06.Enabled = true;
             }
@@ -841,7 +841,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer07.Interval = Convert.ToInt32(CMD07T.Text.Trim());
+                        CMDTimer07.Interval = cycle;
                 }
                 CMDTimer07.Enabled = true;
             }
@@ -872,7 +872,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer08.Interval = Convert.ToInt32(CMD08T.Text.Trim());
+                        CMDTimer08.Interval = cycle;
                 }
                 CMDTimer08.Enabled = true;
             }
@@ -903,7 +903,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer09.Interval = Convert.ToInt32(CMD09T.Text.Trim());
+                        CMDTimer09.Interval = cycle;
                 }
                 CMDTimer09.Enabled = true;
             }
@@ -934,7 +934,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                        CMDTimer10.Interval = Convert.ToInt32(CMD10T.Text.Trim());
+                        CMDTimer10.Interval = cycle;
                 }
                 CMDTimer10.Enabled = true;
             }

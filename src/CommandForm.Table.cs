@@ -607,7 +607,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer11.Interval = Convert.ToInt32(CMD11T.Text.Trim()); }
+                    { CMDTimer11.Interval = cycle; }
                 }
                 // The timer is enabled only after Interval is set, so the first tick already uses
                 // the new period.
@@ -635,7 +635,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer12.Interval = Convert.ToInt32(CMD12T.Text.Trim()); }
+                    { CMDTimer12.Interval = cycle; }
                 }
                 CMDTimer12.Enabled = true;
             }
@@ -661,7 +661,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer13.Interval = Convert.ToInt32(CMD13T.Text.Trim()); }
+                    { CMDTimer13.Interval = cycle; }
                 }
                 CMDTimer13.Enabled = true;
             }
@@ -687,7 +687,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer14.Interval = Convert.ToInt32(CMD14T.Text.Trim()); }
+                    { CMDTimer14.Interval = cycle; }
                 }
                 CMDTimer14.Enabled = true;
             }
@@ -713,7 +713,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer15.Interval = Convert.ToInt32(CMD15T.Text.Trim()); }
+                    { CMDTimer15.Interval = cycle; }
                 }
                 CMDTimer15.Enabled = true;
             }
@@ -740,7 +740,7 @@ namespace SerialPortTerminal
                         return;
                     }
                     else
-                    { CMDTimer16.Interval = Convert.ToInt32(CMD16T.Text.Trim()); }
+                    { CMDTimer16.Interval = cycle; }
                 }
                 CMDTimer16.Enabled = true;
             }
